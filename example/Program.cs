@@ -8,10 +8,7 @@ using Angel.IOT3.NodeModel.DataView;
 
 namespace Example
 {
-    /// <summary>
-    /// Fills a few records as a data layer would, passes them through the serializer each one
-    /// allows and prints what comes back.
-    /// </summary>
+    /// <summary>Fills records as a data layer would, serializes them and prints what comes back.</summary>
     class Program
     {
         static T ThroughBinary<T>(T value)
