@@ -10,17 +10,14 @@ namespace Angel.IOT3.NodeModel.Tests
     /// </summary>
     public class JobTests
     {
-        static object Binary(object value) { return RoundTrip.Binary(value); }
-        static object Xml(object value) { return RoundTrip.Xml(value); }
-
         [Fact]
         public void SensorNodesAndTheirSensors()
         {
-            RoundTrip.AllMembers(Binary, typeof(Node), typeof(Sensor), typeof(SensorCategories), typeof(s30_NodeSensor),
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(Node), typeof(Sensor), typeof(SensorCategories), typeof(s30_NodeSensor),
                 typeof(s30_NodeActuator), typeof(s30_NodeAStatus), typeof(s30_UserNodeCalibration), typeof(Setting),
                 typeof(SensorModifyData), typeof(NodeNewData), typeof(Node_MaintenanceLog), typeof(NodeConfigSendLog),
                 typeof(NBNodeSendLog), typeof(Product), typeof(ProductSensor), typeof(vw_iot_SensorNodeList), typeof(vw_ProductSensor));
-            RoundTrip.AllMembers(Xml, typeof(NodeSensorSelect), typeof(SensorView), typeof(SView));
+            RoundTrip.AllMembers(RoundTrip.Xml<object>, typeof(NodeSensorSelect), typeof(SensorView), typeof(SView));
 
             var node = RoundTrip.Binary(new Node { NodeID = 4, UniqueID = "N-0004" });
             Assert.Equal("N-0004", node.UniqueID);
@@ -42,7 +39,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void ReadingsAndTheirAggregates()
         {
-            RoundTrip.AllMembers(Binary, typeof(LiveData), typeof(LatestData), typeof(DataByTen), typeof(DataByHour),
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(LiveData), typeof(LatestData), typeof(DataByTen), typeof(DataByHour),
                 typeof(DataByDay), typeof(DataByMonth), typeof(GPRSNode), typeof(GPRSNodeData), typeof(NongYao_Node), typeof(NongYao_NodeData));
 
             var hour = RoundTrip.Binary(new DataByHour { UniqueID = "N-0004", SensorNo = 1001, MaxData = 31.2m, MinData = 18.4m });
@@ -58,8 +55,8 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void Alarms()
         {
-            RoundTrip.AllMembers(Binary, typeof(AlarmRule), typeof(iot_NodeSensorAlarm), typeof(LiveDataAlarm), typeof(LiveDataCallAlarm));
-            RoundTrip.AllMembers(Xml, typeof(TriggerAction), typeof(TriggerContent), typeof(Targets), typeof(TimeAction), typeof(LinkerInfo));
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(AlarmRule), typeof(iot_NodeSensorAlarm), typeof(LiveDataAlarm), typeof(LiveDataCallAlarm));
+            RoundTrip.AllMembers(RoundTrip.Xml<object>, typeof(TriggerAction), typeof(TriggerContent), typeof(Targets), typeof(TimeAction), typeof(LinkerInfo));
 
             var limits = RoundTrip.Binary(new iot_NodeSensorAlarm { UniqueID = "N-0004", SensorNo = 1001, MaxValue = 30m });
             Assert.Equal(30m, limits.MaxValue);
@@ -73,7 +70,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void DeviceControlRecords()
         {
-            RoundTrip.AllMembers(Binary, typeof(ControlNode), typeof(ControlDevice), typeof(ControlActionInfo), typeof(ControlLog),
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(ControlNode), typeof(ControlDevice), typeof(ControlActionInfo), typeof(ControlLog),
                 typeof(Devicelog), typeof(s30_ControlAction), typeof(s30_ControlRuleTemplate), typeof(shopstore_controldevice),
                 typeof(vw_iot_ControlNodeList), typeof(vw_iot_ControlDeviceList));
 
@@ -92,8 +89,8 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void DeviceControlViews()
         {
-            RoundTrip.AllMembers(Binary, typeof(ControlNodeAllInfo), typeof(ControlDeviceInfo));
-            RoundTrip.AllMembers(Xml, typeof(ControlNodeView), typeof(ControlDeviceView), typeof(ControlDeviceView2),
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(ControlNodeAllInfo), typeof(ControlDeviceInfo));
+            RoundTrip.AllMembers(RoundTrip.Xml<object>, typeof(ControlNodeView), typeof(ControlDeviceView), typeof(ControlDeviceView2),
                 typeof(ControlDeviceView3), typeof(ControlActionView));
 
             var node = RoundTrip.Binary(new ControlNodeAllInfo { ControlNodeID = 7, UniqueID = "C-0007" });
@@ -111,7 +108,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void LedScreens()
         {
-            RoundTrip.AllMembers(Binary, typeof(LEDNode), typeof(LEDNodeMessageDesign), typeof(LEDNodeMessageLog));
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(LEDNode), typeof(LEDNodeMessageDesign), typeof(LEDNodeMessageLog));
 
             var design = RoundTrip.Binary(new LEDNodeMessageDesign { LEDID = 5, MsgInfo = "大棚温度 23.5℃" });
             Assert.Equal("大棚温度 23.5℃", design.MsgInfo);
@@ -122,7 +119,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void HostsModulesAndFirmware()
         {
-            RoundTrip.AllMembers(Binary, typeof(s30_Host), typeof(s30_HostSensor), typeof(s30_HostActuator), typeof(s30_HostError),
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(s30_Host), typeof(s30_HostSensor), typeof(s30_HostActuator), typeof(s30_HostError),
                 typeof(s30_Module), typeof(s30_ModuleType), typeof(s30_ModuleTypeInfo), typeof(s30_IODevice), typeof(s30_IODeviceInfo),
                 typeof(s30_Firmware), typeof(s30_FMType), typeof(s30_FMLogs), typeof(s30_GuaranteeLog), typeof(s30_MqttServer),
                 typeof(s30_MTDesignScheme), typeof(s30_MTTestReport), typeof(s30_MTWhitePaper));
@@ -142,7 +139,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void OutsideAccountsVideoFeedsAndServerMonitoring()
         {
-            RoundTrip.AllMembers(Binary, typeof(iot_Otheraccounts), typeof(VLCVideoInfo), typeof(SystemMoniter));
+            RoundTrip.AllMembers(RoundTrip.Binary<object>, typeof(iot_Otheraccounts), typeof(VLCVideoInfo), typeof(SystemMoniter));
 
             var monitor = RoundTrip.Binary(new SystemMoniter { CPUusage = 12.5m });
             Assert.Equal(12.5m, monitor.CPUusage);

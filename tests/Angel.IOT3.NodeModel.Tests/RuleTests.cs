@@ -47,7 +47,7 @@ namespace Angel.IOT3.NodeModel.Tests
         [Fact]
         public void XmlSerializerTakesEveryConditionTypeAndAnObjectTypedName()
         {
-            RoundTrip.AllMembers(value => RoundTrip.Xml(value), typeof(ControlActionViewInfo<ControlTimeCondition>),
+            RoundTrip.AllMembers(RoundTrip.Xml<object>, typeof(ControlActionViewInfo<ControlTimeCondition>),
                 typeof(ControlActionViewInfo<ControlTriggerCondition>), typeof(ControlActionViewInfo<ControlLoopCondition>),
                 typeof(s30_NodeAStatus));
         }
