@@ -1905,6 +1905,14 @@ namespace Angel.IOT3.NodeModel
             get { return _altitude; }
         }
         /// <summary>
+        /// 节点图片
+        /// </summary>
+        public string Image
+        {
+            set { _image = value; }
+            get { return _image; }
+        }
+        /// <summary>
         /// 产品ID
         /// </summary>
         public int? ProductID

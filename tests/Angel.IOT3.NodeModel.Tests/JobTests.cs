@@ -34,6 +34,7 @@ namespace Angel.IOT3.NodeModel.Tests
             Assert.Equal(0, setting.Other);
             Assert.Equal(0, setting.ReSendCount);
             Assert.Null(setting.TimeSpan);
+            Assert.Equal("field.png", RoundTrip.Binary(new vw_iot_SensorNodeList { UniqueID = "N-0004", Image = "field.png" }).Image);
         }
 
         [Fact]
